@@ -41,6 +41,13 @@ namespace NRfidApi
 	/// <summary>RfidCallbackProc delegate</summary>
 	public delegate void RfidCallbackProc(RFIDCALLBACKDATA CallbackData);
 
+	/// <summary>RFIDCALLBACKDATA</summary>
+	public class RFIDCALLBACKDATA
+	{
+		public RFID_CALLBACK_TYPE CallbackType;
+		public byte[] Data;
+	};
+
 	/// <summary>
 	/// Values are ASCII digit characters: 0x30 is '0', so STATE_A, STATE_B and STATE_AB send as
 	/// '0', '1' and '2'.
