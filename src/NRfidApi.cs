@@ -54,9 +54,9 @@ namespace NRfidApi
 	/// </summary>
 	public enum INVENTORIED_STATE : byte
 	{
-		STATE_A			= (byte)(0x30),
-		STATE_B			= (byte)(0x31),
-		STATE_AB		= (byte)(0x32),
+		STATE_A			= (0x30),
+		STATE_B			= (0x31),
+		STATE_AB		= (0x32),
 	};
 
 	/// <summary>
@@ -76,7 +76,7 @@ namespace NRfidApi
 	/// </summary>
 	public enum SELECT_TARGET : byte
 	{
-		S0	= (byte)0,
+		S0	= 0,
 		S1,
 		S2,
 		S3,
@@ -85,7 +85,7 @@ namespace NRfidApi
 
 	public enum SELECT_ACTION : byte
 	{
-		ACTION_0	= (byte)0,
+		ACTION_0	= 0,
 		ACTION_1,
 		ACTION_2,
 		ACTION_3,
